@@ -13,6 +13,9 @@ namespace TextEditor
         public FrmEditor()
         {
             InitializeComponent();
+            // Save has no handler of its own: the file name is not tracked, so it saves as Save As.
+            SaveToolStripMenuItem.Click += SaveAsToolStripMenuItem_Click;
+            ToolStripButton3.Click += ToolStripButton4_Click;
         }
 
         private void CutToolStripMenuItem_Click(object sender, EventArgs e)

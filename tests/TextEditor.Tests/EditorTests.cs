@@ -17,6 +17,7 @@ namespace TextEditor.Tests
     {
         private readonly FrmEditor editor = new FrmEditor();
         private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private readonly List<IDisposable> timers = new List<IDisposable>();
 
         public EditorTests()
         {
@@ -26,6 +27,7 @@ namespace TextEditor.Tests
 
         public void Dispose()
         {
+            timers.ForEach(t => t.Dispose());
             editor.Dispose();
             Directory.Delete(dir, true);
         }
@@ -34,9 +36,10 @@ namespace TextEditor.Tests
 
         // Answers the next dialog: Mono's file and font dialogs are forms of their own, run in a
         // nested message loop, where this timer finds them, types the file name and clicks.
-        private static void Answer(string button, string fileName = null)
+        private void Answer(string button, string fileName = null)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timers.Add(timer);
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)
@@ -90,6 +93,168 @@ namespace TextEditor.Tests
             var again = Application.OpenForms.OfType<FrmAbout>().Single();
             Assert.NotSame(about, again);
             again.Close();
+        }
+
+        [Fact]
+        public void NewFileClearsTheText()
+        {
+            foreach (var item in new ToolStripItem[] { editor.NewFileToolStripMenuItem, editor.ToolStripButton1 })
+            {
+                Box.Text = "some text";
+                item.PerformClick();
+                Assert.Equal("", Box.Text);
+            }
+        }
+
+        [Fact]
+        public void OpenReplacesTheTextAndCancelLeavesIt()
+        {
+            var file = Path.Combine(dir, "a.txt");
+            File.WriteAllText(file, "from the file");
+            foreach (var item in new ToolStripItem[] { editor.OpenToolStripMenuItem, editor.ToolStripButton2 })
+            {
+                Box.Text = "old";
+                Answer("Cancel", file);
+                item.PerformClick();
+                Assert.Equal("old", Box.Text);
+                Answer("Open", file);
+                item.PerformClick();
+                Assert.Equal("from the file", Box.Text);
+            }
+        }
+
+        [Fact]
+        public void SaveAndSaveAsWriteTheTextAndCancelWritesNothing()
+        {
+            foreach (var item in new ToolStripItem[] { editor.SaveToolStripMenuItem, editor.SaveAsToolStripMenuItem, editor.ToolStripButton3, editor.ToolStripButton4 })
+            {
+                var file = Path.Combine(dir, item.Name + ".txt");
+                Box.Text = "saved by " + item.Name;
+                Answer("Cancel", file);
+                item.PerformClick();
+                Assert.False(File.Exists(file));
+                Answer("Save", file);
+                item.PerformClick();
+                Assert.Equal(Box.Text, File.ReadAllText(file));
+            }
+        }
+
+        [Fact]
+        public void ExitEndsTheProcessAtOnce()
+        {
+            foreach (var item in new[] { "menu", "toolbar" })
+            {
+                var child = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TextEditor.Tests.exe")}\" {item}") { UseShellExecute = false });
+                Assert.True(child.WaitForExit(30000));
+                Assert.Equal(0, child.ExitCode);
+            }
+        }
+
+        [Fact]
+        public void UndoAndRedo()
+        {
+            var pairs = new Func<FrmEditor, ToolStripItem[]>[]
+            {
+                e => new ToolStripItem[] { e.UndoToolStripMenuItem, e.RedoToolStripMenuItem },
+                e => new ToolStripItem[] { e.UndoToolStripMenuItem1, e.RedoToolStripMenuItem1 },
+                e => new ToolStripItem[] { e.ToolStripButton6, e.ToolStripButton7 },
+            };
+            foreach (var pair in pairs)
+            {
+                // A new editor each time: Mono's RichTextBox merges later edits into one undo step.
+                using (var fresh = new FrmEditor())
+                {
+                    fresh.Show();
+                    fresh.RichTextBox1.SelectedText = "typed";
+                    pair(fresh)[0].PerformClick();
+                    Assert.Equal("", fresh.RichTextBox1.Text);
+                    pair(fresh)[1].PerformClick();
+                    Assert.Equal("typed", fresh.RichTextBox1.Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void CutCopyAndPaste()
+        {
+            var sets = new[]
+            {
+                new ToolStripItem[] { editor.CutToolStripMenuItem, editor.CopyToolStripMenuItem, editor.PasteToolStripMenuItem },
+                new ToolStripItem[] { editor.CutToolStripMenuItem1, editor.CopyToolStripMenuItem1, editor.PasteToolStripMenuItem1 },
+            };
+            foreach (var set in sets)
+            {
+                Box.Text = "ab";
+                Box.Select(0, 1);
+                set[0].PerformClick();
+                Assert.Equal("b", Box.Text);
+                Assert.Equal("a", Clipboard.GetText());
+                Box.Select(0, 1);
+                set[1].PerformClick();
+                Assert.Equal("b", Box.Text);
+                Assert.Equal("b", Clipboard.GetText());
+                // Plain text: Mono pastes a cut or copied selection as rich text, with a line end.
+                Clipboard.SetText("c");
+                Box.Select(1, 0);
+                set[2].PerformClick();
+                Assert.Equal("bc", Box.Text);
+            }
+        }
+
+        [Fact]
+        public void SelectAllSelectsTheWholeText()
+        {
+            foreach (var item in new ToolStripItem[] { editor.SelectAllToolStripMenuItem, editor.SelectAllToolStripMenuItem1 })
+            {
+                Box.Text = "select me";
+                Box.Select(3, 0);
+                item.PerformClick();
+                Assert.Equal(0, Box.SelectionStart);
+                Assert.Equal(9, Box.SelectionLength);
+            }
+        }
+
+        [Fact]
+        public void FontAppliesTheChosenFontToTheSelectionAndCancelDoesNot()
+        {
+            Box.Text = "abc";
+            Box.Select(0, 1);
+            editor.FontDialog1.Font = new Font(FontFamily.GenericSerif, 20f, FontStyle.Bold);
+            Answer("OK");
+            editor.TextColorToolStripMenuItem.PerformClick();
+            Assert.Equal(20f, Box.SelectionFont.Size);
+            Assert.True(Box.SelectionFont.Bold);
+            Box.Select(1, 1);
+            editor.FontDialog1.Font = new Font(FontFamily.GenericSerif, 30f);
+            Answer("Cancel");
+            editor.TextColorToolStripMenuItem.PerformClick();
+            Assert.NotEqual(30f, Box.SelectionFont.Size);
+        }
+
+        [Fact]
+        public void FindTextSelectsTheTextFoundFromItsOwnContent()
+        {
+            Box.Text = "find the text";
+            Box.Select(5, 0);
+            editor.FindTextToolStripMenuItem.PerformClick();
+            Assert.False(Box.HideSelection);
+            Assert.Equal(0, Box.SelectionStart);
+            Assert.Equal(13, Box.SelectionLength);
+        }
+
+        [Fact]
+        public void WebsiteOpensTheAddressInTheBrowser()
+        {
+            var stubs = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(stubs, "stubs")))
+                stubs = Path.GetDirectoryName(stubs.TrimEnd('/'));
+            var log = Path.Combine(dir, "browser.log");
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(stubs, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("TEXTEDITOR_BROWSER_LOG", log);
+            editor.WebsiteToolStripMenuItem.PerformClick();
+            for (int i = 0; i < 100 && !File.Exists(log); i++)
+                Thread.Sleep(100);
+            Assert.EndsWith("http://www.sample-site.example", File.ReadAllText(log).TrimEnd());
         }
     }
 }
