@@ -7,7 +7,7 @@ namespace TextEditor.My
     /// <summary>
     /// The program's start: shows FrmSplash while FrmEditor loads, and ends when FrmEditor closes.
     /// </summary>
-    internal partial class MyApplication : WindowsFormsApplicationBase
+    internal class MyApplication : WindowsFormsApplicationBase
     {
         [STAThread()]
         [DebuggerHidden()]
@@ -19,7 +19,6 @@ namespace TextEditor.My
         [DebuggerStepThrough()]
         public MyApplication() : base(AuthenticationMode.Windows)
         {
-            IsSingleInstance = false;
             EnableVisualStyles = true;
             ShutdownStyle = ShutdownMode.AfterMainFormCloses;
         }
