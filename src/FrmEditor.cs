@@ -138,10 +138,12 @@ namespace TextEditor
                 }
                 catch (Exception ex)
                 {
-                    // Every failure, including Cancel, is swallowed here without a message. The VB
-                    // error state is set and cleared at once so nothing lingers in Err.
+                    // Cancel ends here without a message; any other failure is shown. The VB error
+                    // state is set and cleared at once so nothing lingers in Err.
                     ProjectData.SetProjectError(ex);
                     var exception = ex;
+                    if (!string.IsNullOrEmpty(openFile.FileName))
+                        Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, openFile.Title);
                     ProjectData.ClearProjectError();
                 }
             }
@@ -171,6 +173,8 @@ namespace TextEditor
                 {
                     ProjectData.SetProjectError(ex);
                     var exception = ex;
+                    if (!string.IsNullOrEmpty(openFile.FileName))
+                        Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, openFile.Title);
                     ProjectData.ClearProjectError();
                 }
             }
@@ -198,10 +202,12 @@ namespace TextEditor
                 }
                 catch (Exception ex)
                 {
-                    // Write failures such as a locked file or denied access are dropped silently.
-                    // The user gets no sign that the save did not happen.
+                    // Write failures such as a locked file or denied access are shown; Cancel ends
+                    // here without a message.
                     ProjectData.SetProjectError(ex);
                     var exception = ex;
+                    if (!string.IsNullOrEmpty(saveFile.FileName))
+                        Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, saveFile.Title);
                     ProjectData.ClearProjectError();
                 }
             }
@@ -210,8 +216,12 @@ namespace TextEditor
         private void FindTextToolStripMenuItem_Click(object sender, EventArgs e)
         {
             RichTextBox1.HideSelection = false;
-            RichTextBox1.SelectionStart = RichTextBox1.Text.IndexOf(RichTextBox1.Text, StringComparison.OrdinalIgnoreCase);
-            RichTextBox1.SelectionLength = RichTextBox1.Text.Length;
+            string findText = Interaction.InputBox("Find what?", "Find Text");
+            int found = RichTextBox1.Text.IndexOf(findText, StringComparison.OrdinalIgnoreCase);
+            if (found < 0)
+                return;
+            RichTextBox1.SelectionStart = found;
+            RichTextBox1.SelectionLength = findText.Length;
         }
 
         private void TextColorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -245,6 +255,8 @@ namespace TextEditor
                 {
                     ProjectData.SetProjectError(ex);
                     var exception = ex;
+                    if (!string.IsNullOrEmpty(saveFile.FileName))
+                        Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, saveFile.Title);
                     ProjectData.ClearProjectError();
                 }
             }

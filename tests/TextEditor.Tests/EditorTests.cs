@@ -18,6 +18,7 @@ namespace TextEditor.Tests
         private readonly FrmEditor editor = new FrmEditor();
         private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         private readonly List<IDisposable> timers = new List<IDisposable>();
+        private readonly List<string> answered = new List<string>();
 
         public EditorTests()
         {
@@ -34,9 +35,11 @@ namespace TextEditor.Tests
 
         private RichTextBox Box => editor.RichTextBox1;
 
-        // Answers the next dialog: Mono's file and font dialogs are forms of their own, run in a
-        // nested message loop, where this timer finds them, types the file name and clicks.
-        private void Answer(string button, string fileName = null)
+        // Answers the next dialog: Mono's dialogs are forms of their own, run in a nested message
+        // loop, where this timer finds them, types the file name or text, notes the button and clicks.
+        // The dialogs that follow, even one that the click opens, are answered with the buttons in
+        // "then"; "skip" is the dialog that was answered before, which may not have closed yet.
+        private void Answer(string button, string typed = null, string[] then = null, Form skip = null)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timers.Add(timer);
@@ -45,11 +48,14 @@ namespace TextEditor.Tests
                 foreach (Form form in Application.OpenForms)
                 {
                     var click = All<Button>(form).FirstOrDefault(b => b.Text.Replace("&", "") == button);
-                    if (click == null || !form.Visible)
+                    if (click == null || !form.Visible || form == skip)
                         continue;
                     timer.Dispose();
-                    if (fileName != null)
-                        All<ComboBox>(form).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                    answered.Add(button);
+                    if (typed != null)
+                        (All<ComboBox>(form).FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown) ?? (Control)All<TextBox>(form).First()).Text = typed;
+                    if (then?.Length > 0)
+                        Answer(then[0], null, then.Skip(1).ToArray(), form);
                     click.PerformClick();
                     return;
                 }
@@ -124,7 +130,7 @@ namespace TextEditor.Tests
         }
 
         [Fact]
-        public void SaveAndSaveAsWriteTheTextAndCancelWritesNothing()
+        public void SaveAndSaveAsWriteTheTextCancelWritesNothingAndAFailureIsShown()
         {
             foreach (var item in new ToolStripItem[] { editor.SaveToolStripMenuItem, editor.SaveAsToolStripMenuItem, editor.ToolStripButton3, editor.ToolStripButton4 })
             {
@@ -136,6 +142,14 @@ namespace TextEditor.Tests
                 Answer("Save", file);
                 item.PerformClick();
                 Assert.Equal(Box.Text, File.ReadAllText(file));
+                using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    answered.Clear();
+                    // The file exists, so Mono asks to replace it (OK) before the failure is shown.
+                    Answer("Save", file, new[] { "OK", "OK" });
+                    item.PerformClick();
+                    Assert.Equal(new[] { "Save", "OK", "OK" }, answered);
+                }
             }
         }
 
@@ -232,14 +246,17 @@ namespace TextEditor.Tests
         }
 
         [Fact]
-        public void FindTextSelectsTheTextFoundFromItsOwnContent()
+        public void FindTextSelectsTheTermAskedForAndKeepsTheSelectionWhenNotFound()
         {
-            Box.Text = "find the text";
-            Box.Select(5, 0);
-            editor.FindTextToolStripMenuItem.PerformClick();
-            Assert.False(Box.HideSelection);
-            Assert.Equal(0, Box.SelectionStart);
-            Assert.Equal(13, Box.SelectionLength);
+            Box.Text = "find the Text";
+            foreach (var term in new[] { "text", "missing" })
+            {
+                Answer("OK", term);
+                editor.FindTextToolStripMenuItem.PerformClick();
+                Assert.False(Box.HideSelection);
+                Assert.Equal(9, Box.SelectionStart);
+                Assert.Equal(4, Box.SelectionLength);
+            }
         }
 
         [Fact]
