@@ -61,7 +61,7 @@ namespace TextEditor
             this.ToolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.SelectAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
-            this.TextColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.FontToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FindTextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.HelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.WebsiteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -165,7 +165,7 @@ namespace TextEditor
             // 
             // EditToolStripMenuItem
             // 
-            this.EditToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.UndoToolStripMenuItem, this.RedoToolStripMenuItem, this.ToolStripSeparator8, this.CutToolStripMenuItem, this.CopyToolStripMenuItem, this.PasteToolStripMenuItem, this.ToolStripSeparator4, this.SelectAllToolStripMenuItem, this.ToolStripSeparator6, this.TextColorToolStripMenuItem, this.FindTextToolStripMenuItem });
+            this.EditToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.UndoToolStripMenuItem, this.RedoToolStripMenuItem, this.ToolStripSeparator8, this.CutToolStripMenuItem, this.CopyToolStripMenuItem, this.PasteToolStripMenuItem, this.ToolStripSeparator4, this.SelectAllToolStripMenuItem, this.ToolStripSeparator6, this.FontToolStripMenuItem, this.FindTextToolStripMenuItem });
             this.EditToolStripMenuItem.Name = "EditToolStripMenuItem";
             this.EditToolStripMenuItem.Size = new System.Drawing.Size(39, 20);
             this.EditToolStripMenuItem.Text = "&Edit";
@@ -239,12 +239,12 @@ namespace TextEditor
             this.ToolStripSeparator6.Name = "ToolStripSeparator6";
             this.ToolStripSeparator6.Size = new System.Drawing.Size(160, 6);
             // 
-            // TextColorToolStripMenuItem
+            // FontToolStripMenuItem
             // 
-            this.TextColorToolStripMenuItem.Image = My.Resources.Resources.text_font;
-            this.TextColorToolStripMenuItem.Name = "TextColorToolStripMenuItem";
-            this.TextColorToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
-            this.TextColorToolStripMenuItem.Text = "Font...";
+            this.FontToolStripMenuItem.Image = My.Resources.Resources.text_font;
+            this.FontToolStripMenuItem.Name = "FontToolStripMenuItem";
+            this.FontToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
+            this.FontToolStripMenuItem.Text = "Font...";
             // 
             // FindTextToolStripMenuItem
             // 
@@ -711,34 +711,34 @@ namespace TextEditor
         internal virtual ToolStripSeparator ToolStripSeparator6 { [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] get { return _ToolStripSeparator6; } [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { _ToolStripSeparator6 = value; } }
         private ToolStripSeparator _ToolStripSeparator6;
 
-        internal virtual ToolStripMenuItem TextColorToolStripMenuItem
+        internal virtual ToolStripMenuItem FontToolStripMenuItem
         {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             get
             {
-                return _TextColorToolStripMenuItem;
+                return _FontToolStripMenuItem;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEvents_ValueEventHandler = new EventHandler(TextColorToolStripMenuItem_Click);
-                if (_TextColorToolStripMenuItem != null)
+                var withEvents_ValueEventHandler = new EventHandler(FontToolStripMenuItem_Click);
+                if (_FontToolStripMenuItem != null)
                 {
-                    _TextColorToolStripMenuItem.Click -= withEvents_ValueEventHandler;
+                    _FontToolStripMenuItem.Click -= withEvents_ValueEventHandler;
                 }
 
-                _TextColorToolStripMenuItem = value;
-                if (_TextColorToolStripMenuItem != null)
+                _FontToolStripMenuItem = value;
+                if (_FontToolStripMenuItem != null)
                 {
-                    _TextColorToolStripMenuItem.Click += withEvents_ValueEventHandler;
+                    _FontToolStripMenuItem.Click += withEvents_ValueEventHandler;
                 }
             }
         }
 
-        private ToolStripMenuItem _TextColorToolStripMenuItem;
+        private ToolStripMenuItem _FontToolStripMenuItem;
         internal virtual ToolStripMenuItem HelpToolStripMenuItem { [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] get { return _HelpToolStripMenuItem; } [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { _HelpToolStripMenuItem = value; } }
         private ToolStripMenuItem _HelpToolStripMenuItem;
 

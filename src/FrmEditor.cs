@@ -224,7 +224,7 @@ namespace TextEditor
             RichTextBox1.SelectionLength = findText.Length;
         }
 
-        private void TextColorToolStripMenuItem_Click(object sender, EventArgs e)
+        private void FontToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Only the chosen font is applied, not the dialog's Color. With no selection it sets
             // the font for text typed next at the caret.

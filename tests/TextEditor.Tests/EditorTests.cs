@@ -235,13 +235,13 @@ namespace TextEditor.Tests
             Box.Select(0, 1);
             editor.FontDialog1.Font = new Font(FontFamily.GenericSerif, 20f, FontStyle.Bold);
             Answer("OK");
-            editor.TextColorToolStripMenuItem.PerformClick();
+            editor.FontToolStripMenuItem.PerformClick();
             Assert.Equal(20f, Box.SelectionFont.Size);
             Assert.True(Box.SelectionFont.Bold);
             Box.Select(1, 1);
             editor.FontDialog1.Font = new Font(FontFamily.GenericSerif, 30f);
             Answer("Cancel");
-            editor.TextColorToolStripMenuItem.PerformClick();
+            editor.FontToolStripMenuItem.PerformClick();
             Assert.NotEqual(30f, Box.SelectionFont.Size);
         }
 
