@@ -141,7 +141,6 @@ namespace TextEditor
                     // Cancel ends here without a message; any other failure is shown. The VB error
                     // state is set and cleared at once so nothing lingers in Err.
                     ProjectData.SetProjectError(ex);
-                    var exception = ex;
                     if (!string.IsNullOrEmpty(openFile.FileName))
                         Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, openFile.Title);
                     ProjectData.ClearProjectError();
@@ -172,7 +171,6 @@ namespace TextEditor
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var exception = ex;
                     if (!string.IsNullOrEmpty(openFile.FileName))
                         Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, openFile.Title);
                     ProjectData.ClearProjectError();
@@ -205,7 +203,6 @@ namespace TextEditor
                     // Write failures such as a locked file or denied access are shown; Cancel ends
                     // here without a message.
                     ProjectData.SetProjectError(ex);
-                    var exception = ex;
                     if (!string.IsNullOrEmpty(saveFile.FileName))
                         Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, saveFile.Title);
                     ProjectData.ClearProjectError();
@@ -254,7 +251,6 @@ namespace TextEditor
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var exception = ex;
                     if (!string.IsNullOrEmpty(saveFile.FileName))
                         Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, saveFile.Title);
                     ProjectData.ClearProjectError();
