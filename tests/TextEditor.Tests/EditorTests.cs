@@ -262,11 +262,11 @@ namespace TextEditor.Tests
         [Fact]
         public void WebsiteOpensTheAddressInTheBrowser()
         {
-            var stubs = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(stubs, "stubs")))
-                stubs = Path.GetDirectoryName(stubs.TrimEnd('/'));
+            var root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs")))
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
             var log = Path.Combine(dir, "browser.log");
-            Environment.SetEnvironmentVariable("PATH", Path.Combine(stubs, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(root, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("TEXTEDITOR_BROWSER_LOG", log);
             editor.WebsiteToolStripMenuItem.PerformClick();
             for (int i = 0; i < 100 && !File.Exists(log); i++)
