@@ -215,7 +215,8 @@ namespace TextEditor
             RichTextBox1.HideSelection = false;
             string findText = Interaction.InputBox("Find what?", "Find Text");
             int found = RichTextBox1.Text.IndexOf(findText, StringComparison.OrdinalIgnoreCase);
-            if (found < 0)
+            // Cancel answers an empty term, which would match at the start.
+            if (findText.Length == 0 || found < 0)
                 return;
             RichTextBox1.SelectionStart = found;
             RichTextBox1.SelectionLength = findText.Length;

@@ -246,12 +246,12 @@ namespace TextEditor.Tests
         }
 
         [Fact]
-        public void FindTextSelectsTheTermAskedForAndKeepsTheSelectionWhenNotFound()
+        public void FindTextSelectsTheTermAskedForAndKeepsTheSelectionWhenNotFoundOrCancelled()
         {
             Box.Text = "find the Text";
-            foreach (var term in new[] { "text", "missing" })
+            foreach (var (button, term) in new[] { ("OK", "text"), ("OK", "missing"), ("Cancel", "find") })
             {
-                Answer("OK", term);
+                Answer(button, term);
                 editor.FindTextToolStripMenuItem.PerformClick();
                 Assert.False(Box.HideSelection);
                 Assert.Equal(9, Box.SelectionStart);
